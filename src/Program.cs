@@ -14,6 +14,9 @@ namespace BraveRio.QB.Integration.Client
         [STAThread]
         public static void Main()
         {
+            // Mono's service client posts to the thread's synchronization context, which a window's thread blocked in a
+            // service call never runs: a call then waits until it times out. The client uses no synchronization context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new BraveRioClient());

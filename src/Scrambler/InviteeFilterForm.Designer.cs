@@ -79,7 +79,7 @@ namespace BraveRio.QB.Integration.Client
 			"All",
 			"True",
 			"False"});
-			this.HasRepliedCombo.Location = new System.Drawing.Point(130, 8);
+			this.HasRepliedCombo.Location = new System.Drawing.Point(160, 8);
 			this.HasRepliedCombo.Name = "HasRepliedCombo";
 			this.HasRepliedCombo.Size = new System.Drawing.Size(80, 21);
 			this.HasRepliedCombo.TabIndex = 0;
@@ -102,7 +102,7 @@ namespace BraveRio.QB.Integration.Client
 			"All",
 			"True",
 			"False"});
-			this.OptedOutCombo.Location = new System.Drawing.Point(130, 35);
+			this.OptedOutCombo.Location = new System.Drawing.Point(160, 35);
 			this.OptedOutCombo.Name = "OptedOutCombo";
 			this.OptedOutCombo.Size = new System.Drawing.Size(80, 21);
 			this.OptedOutCombo.TabIndex = 1;
@@ -125,7 +125,7 @@ namespace BraveRio.QB.Integration.Client
 			"All",
 			"True",
 			"False"});
-			this.InvitationSentCombo.Location = new System.Drawing.Point(130, 62);
+			this.InvitationSentCombo.Location = new System.Drawing.Point(160, 62);
 			this.InvitationSentCombo.Name = "InvitationSentCombo";
 			this.InvitationSentCombo.Size = new System.Drawing.Size(80, 21);
 			this.InvitationSentCombo.TabIndex = 2;
@@ -142,7 +142,7 @@ namespace BraveRio.QB.Integration.Client
 			// 
 			// InvitationIdText
 			// 
-			this.InvitationIdText.Location = new System.Drawing.Point(130, 89);
+			this.InvitationIdText.Location = new System.Drawing.Point(160, 89);
 			this.InvitationIdText.Name = "InvitationIdText";
 			this.InvitationIdText.Size = new System.Drawing.Size(80, 20);
 			this.InvitationIdText.TabIndex = 3;
@@ -161,9 +161,9 @@ namespace BraveRio.QB.Integration.Client
 			// 
 			this.EmailText.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left)
 			            | AnchorStyles.Right)));
-			this.EmailText.Location = new System.Drawing.Point(130, 116);
+			this.EmailText.Location = new System.Drawing.Point(160, 116);
 			this.EmailText.Name = "EmailText";
-			this.EmailText.Size = new System.Drawing.Size(174, 20);
+			this.EmailText.Size = new System.Drawing.Size(144, 20);
 			this.EmailText.TabIndex = 4;
 			// 
 			// CancelButton

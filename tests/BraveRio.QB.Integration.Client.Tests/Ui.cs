@@ -20,6 +20,8 @@ namespace BraveRio.QB.Integration.Client.Tests
         {
             var thread = new Thread(() =>
             {
+                // As Program.Main: no synchronization context, which Mono's service client would wait on.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 foreach (var action in Work.GetConsumingEnumerable())
                 {
                     action();
