@@ -5,7 +5,6 @@ namespace BraveRio.QB.Integration.Client
 {
     public partial class AddInvitee : Form
     {
-        public String lDelimiter = ";";
         public String lData = "";
         public int lLanguageId;
         public bool lSendDuplicate = true;
@@ -22,7 +21,7 @@ namespace BraveRio.QB.Integration.Client
                 lData = EmailTextBox.Text.Trim();
                 if (RespondentDataPanel.Visible && !string.IsNullOrEmpty(RespondentDataTextBox.Text.Trim()))
                 {
-                    lData += lDelimiter + RespondentDataTextBox.Text.Trim();
+                    lData += ";" + RespondentDataTextBox.Text.Trim();
                 }
             }
             if (!string.IsNullOrEmpty(LanguageTextBox.Text))

@@ -155,7 +155,6 @@ namespace BraveRio.QB.Integration.Service
         public string AddEmailInvitees(UserInfo userInfo, QuestInfo questInfo, string[] emails, bool sendduplicate, int languageId)
         {
             var quest = this.Open(userInfo, questInfo);
-            var fields = quest.Fields();
             var added = new List<Respondent>();
             foreach (var line in (emails ?? new string[0]).Where(e => e != null))
             {
@@ -165,15 +164,8 @@ namespace BraveRio.QB.Integration.Service
                     continue;
                 }
 
-                var respondent = new Respondent { RespondentId = this.store.NextRespondentId() };
-                for (var i = 0; i < values.Length && i < fields.Length; i++)
-                {
-                    respondent.Data[fields[i]] = values[i];
-                }
-
-                respondent.Invitation = new Invitee { InvitationId = this.store.NextInvitationId(), Email = values[0], InvitationSent = true };
-                quest.Respondents.Add(respondent);
-                added.Add(respondent);
+                var invitation = new Invitee { InvitationId = this.store.NextInvitationId(), Email = values[0], InvitationSent = true };
+                added.Add(quest.AddRespondent(this.store.NextRespondentId(), values, invitation));
             }
 
             return Ids(added);

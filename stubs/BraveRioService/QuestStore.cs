@@ -55,6 +55,20 @@ namespace BraveRio.QB.Integration.Service
                 this.Quest.QuestId, this.Questions.Max(q => q.QuestionNumber) + 1, this.AllQuestions().Max(q => q.QuestionId) + 1, title, type.ToString(), true));
         }
 
+        /// <summary>Adds a respondent whose values are in the quest's field order, with its invitation.</summary>
+        public Respondent AddRespondent(long id, string[] values, Invitee invitation)
+        {
+            var respondent = new Respondent { RespondentId = id, Invitation = invitation };
+            var fields = this.Fields();
+            for (var i = 0; i < values.Length && i < fields.Length; i++)
+            {
+                respondent.Data[fields[i]] = values[i];
+            }
+
+            this.Respondents.Add(respondent);
+            return respondent;
+        }
+
         public bool IsInvited(string email)
         {
             return !string.IsNullOrEmpty(email)
@@ -169,16 +183,8 @@ namespace BraveRio.QB.Integration.Service
 
         private static void AddRespondent(QuestRecord quest, long id, string data, long invitationId, bool sent, bool replied, bool optedOut)
         {
-            var respondent = new Respondent { RespondentId = id };
             var values = data.Split(';');
-            var fields = quest.Fields();
-            for (var i = 0; i < values.Length; i++)
-            {
-                respondent.Data[fields[i]] = values[i];
-            }
-
-            respondent.Invitation = new Invitee { InvitationId = invitationId, Email = values[0], InvitationSent = sent, HasReplied = replied, OptedOut = optedOut };
-            quest.Respondents.Add(respondent);
+            quest.AddRespondent(id, values, new Invitee { InvitationId = invitationId, Email = values[0], InvitationSent = sent, HasReplied = replied, OptedOut = optedOut });
         }
 
         /// <summary>Adds a response; each answer is "question id:alternative order no:value".</summary>

@@ -205,14 +205,16 @@ namespace BraveRio.QB.Integration.Client.Tests
         public void AddRespondentDataAddsTheRespondentWithTheQuestsFields()
         {
             this.Fill("QuestIdText", "1002", "SecurityLockText", "LOCK-1002");
+            var fetched = string.Empty;
 
             this.Click("AddRespDataButton", form =>
             {
                 Ui.Find<Button>(form, "btFetchfields").PerformClick();
-                Assert.Equal("Email;Mobile;Name;Age", Ui.Find<TextBox>(form, "tbFields").Text);
+                fetched = Ui.Find<TextBox>(form, "tbFields").Text;
                 Answer("btAdd", "tbValues", "hanna@example.com;4791230000;Hanna;27", "tbHeaderIndexSms", "1")(form);
             });
 
+            Assert.Equal("Email;Mobile;Name;Age", fetched);
             Assert.Matches("^[0-9]+$", this.Label);
             Assert.Contains("hanna@example.com", this.RespondentsOfQuest1002("Email"));
         }
