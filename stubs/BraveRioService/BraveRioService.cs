@@ -164,8 +164,7 @@ namespace BraveRio.QB.Integration.Service
                     continue;
                 }
 
-                var invitation = new Invitee { InvitationId = this.store.NextInvitationId(), Email = values[0], InvitationSent = true };
-                added.Add(quest.AddRespondent(this.store.NextRespondentId(), values, invitation));
+                added.Add(quest.AddRespondent(this.store.NextRespondentId(), values, this.store.NewInvitation(values[0])));
             }
 
             return Ids(added);
@@ -434,7 +433,7 @@ namespace BraveRio.QB.Integration.Service
                         continue;
                     }
 
-                    respondent.Invitation = new Invitee { InvitationId = this.store.NextInvitationId(), Email = email, InvitationSent = true };
+                    respondent.Invitation = this.store.NewInvitation(email);
                 }
 
                 quest.Respondents.Add(respondent);

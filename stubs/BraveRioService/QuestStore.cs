@@ -90,9 +90,11 @@ namespace BraveRio.QB.Integration.Service
             return this.Quests.SelectMany(q => q.Respondents).Max(r => r.RespondentId) + 1;
         }
 
-        public long NextInvitationId()
+        /// <summary>A new invitation to that email, sent, with the next invitation id.</summary>
+        public Invitee NewInvitation(string email)
         {
-            return this.Quests.SelectMany(q => q.Respondents).Where(r => r.Invitation != null).Max(r => r.Invitation.InvitationId) + 1;
+            var id = this.Quests.SelectMany(q => q.Respondents).Where(r => r.Invitation != null).Max(r => r.Invitation.InvitationId) + 1;
+            return new Invitee { InvitationId = id, Email = email, InvitationSent = true };
         }
 
         public static QuestQuestion Question(int questId, int number, int id, string title, string type, bool respondentData, params string[] alternatives)

@@ -9,7 +9,8 @@ namespace BraveRio.QB.Integration.Client.Tests
     /// </summary>
     public class DialogTests
     {
-        private static List<string> AddRespondentData(AddRespondentData dialog, Dictionary<string, string> fields, out DialogResult result)
+        /// <summary>Shows the dialog, fills its fields, clicks add (then cancel if it stays open); returns the message boxes shown.</summary>
+        private static List<string> Submit(Form dialog, Dictionary<string, string> fields, string add, string cancel, out DialogResult result)
         {
             var shown = DialogResult.None;
             var messages = new List<string>();
@@ -22,14 +23,19 @@ namespace BraveRio.QB.Integration.Client.Tests
                         Ui.Find<Control>(form, field.Key).Text = field.Value;
                     }
 
-                    Ui.Find<Button>(form, "btAdd").PerformClick();
+                    Ui.Find<Button>(form, add).PerformClick();
                     if (form.Visible)
                     {
-                        Ui.Find<Button>(form, "btCancel").PerformClick();
+                        Ui.Find<Button>(form, cancel).PerformClick();
                     }
                 }));
             result = shown;
             return messages;
+        }
+
+        private static List<string> AddRespondentData(AddRespondentData dialog, Dictionary<string, string> fields, out DialogResult result)
+        {
+            return Submit(dialog, fields, "btAdd", "btCancel", out result);
         }
 
         [Theory]
@@ -85,23 +91,8 @@ namespace BraveRio.QB.Integration.Client.Tests
 
         private static List<string> AddSmsInvitee(AddSmsInvitee dialog, Dictionary<string, string> fields)
         {
-            var messages = new List<string>();
-            Ui.Run(() => messages = Ui.Drive(
-                () => dialog.ShowDialog(),
-                form =>
-                {
-                    foreach (var field in fields)
-                    {
-                        Ui.Find<Control>(form, field.Key).Text = field.Value;
-                    }
-
-                    Ui.Find<Button>(form, "AddButton").PerformClick();
-                    if (form.Visible)
-                    {
-                        Ui.Find<Button>(form, "CancelFilter").PerformClick();
-                    }
-                }));
-            return messages;
+            DialogResult result;
+            return Submit(dialog, fields, "AddButton", "CancelFilter", out result);
         }
 
         [Theory]
