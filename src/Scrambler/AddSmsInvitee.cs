@@ -53,7 +53,7 @@ namespace BraveRio.QB.Integration.Client
             }
             if (!string.IsNullOrEmpty(LanguageTextBox.Text))
             {
-                lLanguageId=Convert.ToInt32(LanguageTextBox.Text.Trim());
+                int.TryParse(LanguageTextBox.Text.Trim(), out lLanguageId);
             }
             lSendDuplicate=DuplicateCheckBox.Checked;
             if (!ValidateInput())
@@ -86,7 +86,14 @@ namespace BraveRio.QB.Integration.Client
             long lLongSenderNumber;
             if (!string.IsNullOrEmpty(tbSenderNumber.Text) && !long.TryParse(tbSenderNumber.Text, out lLongSenderNumber))
             {
-                lMessages += "\nError: Sending number needs to only contain numbers. Not mandatory field" + lSamplePreHeader;
+                lMessages += "\nError: Sending number needs to only contain numbers. Not mandatory field";
+            }
+
+            // check language is int
+            int lIntLanguageId;
+            if (!string.IsNullOrEmpty(LanguageTextBox.Text) && !int.TryParse(LanguageTextBox.Text.Trim(), out lIntLanguageId))
+            {
+                lMessages += "\nError: Language needs to be a number. Not mandatory field";
             }
 
             if (String.IsNullOrEmpty(lMessages))

@@ -97,7 +97,7 @@ namespace BraveRio.QB.Integration.Client
                 return;
             }
             SmsHeaderIndex = smsIndex;
-            if (EmailHeaderIndex == SmsHeaderIndex)
+            if (EmailHeaderIndex >= 0 && EmailHeaderIndex == SmsHeaderIndex)
             {
                 MessageBox.Show(this, string.Format("The Email index can not be equal to the Sms Index."), "Indexes need to be different", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

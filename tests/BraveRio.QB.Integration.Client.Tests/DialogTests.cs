@@ -99,6 +99,7 @@ namespace BraveRio.QB.Integration.Client.Tests
         [InlineData("tbMessage", "", "You need to apply a message text")]
         [InlineData("rtbHeader", "Name;Email;Mobile", "Error: Something wrong with the start of Header definition. Missing mandatory text in front: Email;Mobile")]
         [InlineData("tbSenderNumber", "47 900 00 000", "Error: Sending number needs to only contain numbers.")]
+        [InlineData("LanguageTextBox", "en", "Error: Language needs to be a number.")]
         public void AddSmsInviteeRefusesABadEntry(string field, string value, string message)
         {
             var fields = new Dictionary<string, string> { { "rtbData", "a@example.com;4791234567;Ann;30" }, { "tbMessage", "Answer our quest" } };

@@ -297,6 +297,7 @@ namespace BraveRio.QB.Integration.Client
                 }
 
                 responseFilter.LastNDays = filter.LastNDays;
+                filter.Dispose();
                 
                 this.ClearGrid();
 
@@ -575,6 +576,7 @@ namespace BraveRio.QB.Integration.Client
                 dialog.Text = "Add Email Invitee";
                 dialog.RespondentDataPanel.Visible = true;    //// Set to true if you need to add extra respondent data.
                 dialog.ShowDialog();  //// LDATA is local prop which return invitee email and respondent data
+                dialog.Dispose();  //// its fields keep what it returns
 
                 // if we add  extra respondent data then only  pass values of respondentsdata, otherwise not
                 if (!string.IsNullOrEmpty(dialog.lData))  //// Only add respondentdata if specified in dialog to prevent distributionlist from generating null error
@@ -632,6 +634,7 @@ namespace BraveRio.QB.Integration.Client
                 var dialog = new AddSmsInvitee();
                 dialog.Text = "Add Sms Invitee";
                 dialog.ShowDialog();   ////LDATA is local prop from dialog (AddSmsInvitee) to return invitee email and respondent data
+                dialog.Dispose();  //// its fields keep what it returns
 
                 //// Only add respondentdata if specified in dialog to prevent distributionlist from generating null error
                 if (!string.IsNullOrEmpty(dialog.lData))
