@@ -58,6 +58,7 @@ namespace BraveRio.QB.Integration.Client
             lSendDuplicate=DuplicateCheckBox.Checked;
             if (!ValidateInput())
             {
+                lData = "";  // Cancel after a refused entry hands nothing on
                 return;
             }
 

@@ -105,10 +105,13 @@ namespace BraveRio.QB.Integration.Client.Tests
             var fields = new Dictionary<string, string> { { "rtbData", "a@example.com;4791234567;Ann;30" }, { "tbMessage", "Answer our quest" } };
             fields[field] = value;
 
-            var messages = AddSmsInvitee(new AddSmsInvitee(), fields);
+            var dialog = new AddSmsInvitee();
+
+            var messages = AddSmsInvitee(dialog, fields);
 
             Assert.Single(messages);
             Assert.Contains(message, messages[0]);
+            Assert.Empty(dialog.lData);
         }
 
         [Fact]

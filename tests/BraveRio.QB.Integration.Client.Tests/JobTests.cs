@@ -245,6 +245,21 @@ namespace BraveRio.QB.Integration.Client.Tests
         }
 
         [Fact]
+        public void AddSmsInviteeWithoutAMobileNumberAsksForIt()
+        {
+            var handler = typeof(BraveRioClient).GetMethod("AddSmsInviteeButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            var messages = new List<string>();
+
+            Ui.Run(() => messages = Ui.Drive(
+                () => handler.Invoke(this.client, new object[] { null, EventArgs.Empty }),
+                Answer("AddButton", "rtbData", "ivar@example.com", "tbMessage", "Answer our quest")));
+
+            Assert.Single(messages);
+            Assert.Contains("You need to supply a valid phone number in the Mobile respondent data.", messages[0]);
+            Assert.Empty(this.Label);
+        }
+
+        [Fact]
         public void GetLanguagesListsTheLanguages()
         {
             this.Click("GetLanguagesButton");

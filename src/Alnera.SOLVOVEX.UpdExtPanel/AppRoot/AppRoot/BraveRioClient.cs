@@ -656,7 +656,7 @@ namespace BraveRio.QB.Integration.Client
                 var lRespondentPhone = 0L;
 
                 // Phone should always be present
-                if (!long.TryParse(lDataValues[1], out lCheckParse))
+                if (lDataValues.Length < 2 || !long.TryParse(lDataValues[1], out lCheckParse))
                 {
                     MessageBox.Show("You need to supply a valid phone number in the Mobile respondent data. " +
                                     "Number should be prefixed with country code(e.g 47 for Norway) and contain only numbers. " +
