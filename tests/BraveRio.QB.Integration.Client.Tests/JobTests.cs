@@ -72,6 +72,15 @@ namespace BraveRio.QB.Integration.Client.Tests
             return messages;
         }
 
+        /// <summary>As Click, for the Add Sms Invitee button, which the main window hides: its handler is called.</summary>
+        private List<string> ClickAddSmsInvitee(Action<Form> onDialog)
+        {
+            var handler = typeof(BraveRioClient).GetMethod("AddSmsInviteeButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            var messages = new List<string>();
+            Ui.Run(() => messages = Ui.Drive(() => handler.Invoke(this.client, new object[] { null, EventArgs.Empty }), onDialog));
+            return messages;
+        }
+
         /// <summary>The grid's rows, each cell as text, in the order of the columns named.</summary>
         private List<string[]> Rows(params string[] columns)
         {
@@ -234,11 +243,8 @@ namespace BraveRio.QB.Integration.Client.Tests
         public void AddSmsInviteeAddsTheInvitee()
         {
             this.Fill("QuestIdText", "1002", "SecurityLockText", "LOCK-1002");
-            var handler = typeof(BraveRioClient).GetMethod("AddSmsInviteeButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
 
-            Ui.Run(() => Ui.Drive(
-                () => handler.Invoke(this.client, new object[] { null, EventArgs.Empty }),
-                Answer("AddButton", "rtbData", "ivar@example.com;4791238888;Ivar;50", "tbSender", "BraveRio", "tbMessage", "Answer our quest")));
+            this.ClickAddSmsInvitee(Answer("AddButton", "rtbData", "ivar@example.com;4791238888;Ivar;50", "tbSender", "BraveRio", "tbMessage", "Answer our quest"));
 
             Assert.Matches("^[0-9]+$", this.Label);
             Assert.Contains("4791238888", this.RespondentsOfQuest1002("Mobile"));
@@ -247,12 +253,7 @@ namespace BraveRio.QB.Integration.Client.Tests
         [Fact]
         public void AddSmsInviteeWithoutAMobileNumberAsksForIt()
         {
-            var handler = typeof(BraveRioClient).GetMethod("AddSmsInviteeButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-            var messages = new List<string>();
-
-            Ui.Run(() => messages = Ui.Drive(
-                () => handler.Invoke(this.client, new object[] { null, EventArgs.Empty }),
-                Answer("AddButton", "rtbData", "ivar@example.com", "tbMessage", "Answer our quest")));
+            var messages = this.ClickAddSmsInvitee(Answer("AddButton", "rtbData", "ivar@example.com", "tbMessage", "Answer our quest"));
 
             Assert.Single(messages);
             Assert.Contains("You need to supply a valid phone number in the Mobile respondent data.", messages[0]);
