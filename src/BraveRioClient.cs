@@ -25,12 +25,12 @@ namespace BraveRio.QB.Integration.Client
         /// <summary>
         /// The invitee filter.
         /// </summary>
-        public static InviteeFilterForm InviteeFilterForm = new InviteeFilterForm();
+        public static InviteeFilterForm FilterGetInviteeInfo = new InviteeFilterForm();
 
         /// <summary>
         /// The dialog.
         /// </summary>
-        public static AddRespondentData AddRespondentData_AddRespondentData = new AddRespondentData();
+        public static AddRespondentData AddRespondentDataDialog = new AddRespondentData();
 
         /// <summary>
         /// The QbClient
@@ -449,7 +449,7 @@ namespace BraveRio.QB.Integration.Client
                 var inviteeFilter = new QbService.InviteeFilter();
               
                 //// assigning FilterGetInviteeInfo value to local prop to use.
-                var filter = InviteeFilterForm;
+                var filter = FilterGetInviteeInfo;
                 if (filter.ShowDialog() != DialogResult.OK)
                 {
                     return;
@@ -728,7 +728,7 @@ namespace BraveRio.QB.Integration.Client
                 var rData = new QbService.RespondentsData();
                 rData.AddAsInvitee = true;
 
-                var dialog = AddRespondentData_AddRespondentData;
+                var dialog = AddRespondentDataDialog;
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                 {
                     return;
