@@ -622,9 +622,9 @@ namespace BraveRio.QB.Integration.Client
                 this.ClearGrid();
 
                 // Mandatory values which sendSms depends on. Only use the hardcoded presentation provided in this input call.
-                var dialogData = new QbService.RespondentsData();
-                dialogData.AddAsInvitee = true;
-                dialogData.Delimiter = ";";
+                var rData = new QbService.RespondentsData();
+                rData.AddAsInvitee = true;
+                rData.Delimiter = ";";
 
                 //// Array used for filling respondent data to the invitee. Need Email and phone number field at least. 
                 ////"Email" and "Mobile" could be replaced with headerTitles defined by IsEmailFiled and IsSmsFiled in AddSmsInvitees input values.
@@ -646,14 +646,14 @@ namespace BraveRio.QB.Integration.Client
                     return;
                 }
                 
-                var lDataHeaders = dialog.lHeader.Split(new string[] { dialogData.Delimiter }, StringSplitOptions.None);
-                var lDataValues = dialog.lData.Split(new string[] { dialogData.Delimiter }, StringSplitOptions.None);
+                var lDataHeaders = dialog.lHeader.Split(new string[] { rData.Delimiter }, StringSplitOptions.None);
+                var lDataValues = dialog.lData.Split(new string[] { rData.Delimiter }, StringSplitOptions.None);
                 var lSender = dialog.lSender;
                 var lSenderNumber = dialog.lSenderNumber;
                 var lMessage = dialog.lMessage;
 
                 long lCheckParse;
-                var lRespondentPhone = 0L;
+                var lLongSenderNumber = 0L;
 
                 // Phone should always be present
                 if (lDataValues.Length < 2 || !long.TryParse(lDataValues[1], out lCheckParse))
@@ -665,7 +665,7 @@ namespace BraveRio.QB.Integration.Client
                 }
 
                 // Option to use different sender number then the phone number
-                if (!string.IsNullOrEmpty(lSenderNumber) && !long.TryParse(lSenderNumber, out lRespondentPhone))
+                if (!string.IsNullOrEmpty(lSenderNumber) && !long.TryParse(lSenderNumber, out lLongSenderNumber))
                 {
                     MessageBox.Show("You need to supply a valid phone number in sender number or leave the field blank. " +
                                     "Number should be prefixed with country code(e.g 47 for Norway) and contain only numbers. " +
@@ -678,8 +678,8 @@ namespace BraveRio.QB.Integration.Client
                     return;
                 }
 
-                dialogData.AllowDuplicate = dialog.lSendDuplicate; ////Send resposne to the same invitee multiple times.
-                dialogData.RespondentData = lData; ////Respondent data values seperated by delimiter
+                rData.AllowDuplicate = dialog.lSendDuplicate; ////Send resposne to the same invitee multiple times.
+                rData.RespondentData = lData; ////Respondent data values seperated by delimiter
 
                 //// Create headers used by RespondentData, phone and email needs to be given. Not identifying them may cause wrong sms distribution.
                 var lHeader = new List<QbService.RespondentDataHeader>();
@@ -692,10 +692,10 @@ namespace BraveRio.QB.Integration.Client
                     lHeader.Add(RespHeader);
                 }
 
-                dialogData.RespondentDataHeader = lHeader.ToArray();
+                rData.RespondentDataHeader = lHeader.ToArray();
 
                 //// Returns the respondentIds for the successfully added invitees
-                this.InformationLabel.Text = this.QbClient.AddRespondentsDataWithSmsInvitation(this.UserInfo, this.QuestInfo, dialogData, dialog.lLanguageId, lRespondentPhone, lSender, lMessage);
+                this.InformationLabel.Text = this.QbClient.AddRespondentsDataWithSmsInvitation(this.UserInfo, this.QuestInfo, rData, dialog.lLanguageId, lLongSenderNumber, lSender, lMessage);
             }
             finally
             {
