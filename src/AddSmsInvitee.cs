@@ -127,39 +127,36 @@ namespace BraveRio.QB.Integration.Client
 
         private void rtbHeader_TextChanged(object sender, EventArgs e)
         {
-            var rtt = (RichTextBox)sender;
-            FixHeaderText(rtt);
+            FixHeaderText((RichTextBox)sender);
         }
 
         private void rtbHeader_KeyPress(object sender, KeyPressEventArgs e)
         {
-            var rtt = (RichTextBox)sender;
-            FixHeaderText(rtt);
+            FixHeaderText((RichTextBox)sender);
         }
 
         private void rtbHeader_MouseUp(object sender, MouseEventArgs e)
         {
-            var rtt = (RichTextBox)sender;
-            FixHeaderText(rtt);
+            FixHeaderText((RichTextBox)sender);
         }
 
-        private void FixHeaderText(RichTextBox lS)
+        private void FixHeaderText(RichTextBox pBox)
         {
             int lSelectionPos;
-            lSelectionPos = lS.SelectionStart;
+            lSelectionPos = pBox.SelectionStart;
 
-            if (lS.Text.Length < lStaticHeaderText.Length)
+            if (pBox.Text.Length < lStaticHeaderText.Length)
             {
-                lS.Clear();
-                RichTextBoxExtensions.AppendText(lS, lStaticHeaderText, Color.Gray);
-                lS.Select(lStaticHeaderText.Length, 0);
+                pBox.Clear();
+                RichTextBoxExtensions.AppendText(pBox, lStaticHeaderText, Color.Gray);
+                pBox.Select(lStaticHeaderText.Length, 0);
                 return;
             }
 
 
             if (lSelectionPos < lStaticHeaderText.Length)
             {
-                lS.Select(lStaticHeaderText.Length, 0);
+                pBox.Select(lStaticHeaderText.Length, 0);
             }
         }
 
