@@ -75,12 +75,12 @@ namespace BraveRio.QB.Integration.Client
             var emailIndex = -1;
             if ((!string.IsNullOrEmpty(emailIds)) && (!int.TryParse(emailIds, out emailIndex)))
             {
-                MessageBox.Show(this, string.Format("Did not manage to cast the Email Index to an integer"), "Invalid Index for Email", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Did not manage to cast the Email Index to an integer", "Invalid Index for Email", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (emailIndex>=respondentDataValueStrings.Length)
             {
-                MessageBox.Show(this, string.Format("The Email Index is out of Bounce. Index need to be lower the the number of respondentdata values."), "Invalid Index for Email", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "The Email Index is out of Bounce. Index need to be lower the the number of respondentdata values.", "Invalid Index for Email", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             EmailHeaderIndex = emailIndex;
@@ -88,18 +88,18 @@ namespace BraveRio.QB.Integration.Client
             var smsIndex = -1;
             if ((!string.IsNullOrEmpty(smsIds)) && (!int.TryParse(smsIds, out smsIndex)))
             {
-                MessageBox.Show(this, string.Format("Did not manage to cast the Sms Index to an integer"), "Invalid Index for Sms", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Did not manage to cast the Sms Index to an integer", "Invalid Index for Sms", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (smsIndex >= respondentDataValueStrings.Length)
             {
-                MessageBox.Show(this, string.Format("The Sms Index is out of bounce. Index need to be lower the the number of respondentdata values."), "Invalid Index for Sms", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "The Sms Index is out of bounce. Index need to be lower the the number of respondentdata values.", "Invalid Index for Sms", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             SmsHeaderIndex = smsIndex;
             if (EmailHeaderIndex >= 0 && EmailHeaderIndex == SmsHeaderIndex)
             {
-                MessageBox.Show(this, string.Format("The Email index can not be equal to the Sms Index."), "Indexes need to be different", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "The Email index can not be equal to the Sms Index.", "Indexes need to be different", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -113,7 +113,7 @@ namespace BraveRio.QB.Integration.Client
             else
             if (!int.TryParse(LanguageTextBox.Text.Trim(), out languageIdValue))
             {
-                MessageBox.Show(this, string.Format("Did not manage to cast the Language value to an integer"), "Invalid Language Id", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, "Did not manage to cast the Language value to an integer", "Invalid Language Id", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             LanguageId = languageIdValue;
@@ -146,7 +146,7 @@ namespace BraveRio.QB.Integration.Client
             {
                 if (respondentDatafield.QuestionTitle == null || !respondentDatafield.QuestionTitle.Any() || string.IsNullOrEmpty(respondentDatafield.QuestionTitle[0].Title))
                 {
-                    if ( MessageBox.Show(this, string.Format("Did not manage to get the name for a respondentdata field. Do you want to continue?"),
+                    if ( MessageBox.Show(this, "Did not manage to get the name for a respondentdata field. Do you want to continue?",
                         "Missing respondent data name", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
                         continue;
