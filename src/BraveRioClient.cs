@@ -746,8 +746,8 @@ namespace BraveRio.QB.Integration.Client
                     var RespHeader = new QbService.RespondentDataHeader
                     {
                         Title = dialogData[i],
-                        IsEmailField = dialog.EmailHeaderIndex == i ? true : false,
-                        IsSmsField = dialog.SmsHeaderIndex == i ? true : false,
+                        IsEmailField = dialog.EmailHeaderIndex == i,
+                        IsSmsField = dialog.SmsHeaderIndex == i,
                         Type = QbService.RespondentHeaderType.Text
                     };
 
